@@ -11,6 +11,7 @@ using Path = System.IO.Path;
 using Point = System.Drawing.Point;
 using Rectangle = System.Drawing.Rectangle;
 using Size = System.Drawing.Size;
+using TextBox = System.Windows.Forms.TextBox;
 using MP3Suite.Common.Logging;
 
 namespace MP3Images
