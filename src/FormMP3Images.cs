@@ -577,7 +577,7 @@ namespace MP3Images
                 // Step 3: If crop area is defined, crop the image accordingly
                 if (IsCropDefined(grCropRect))
                 {
-                    Rectangle controlCrop = GetMappedRectangle(grCropRect, PictureBoxTransparencyPreview.Size, trueImageSize);
+                    Rectangle controlCrop = MapCropRectToSource(grCropRect, PictureBoxTransparencyPreview, trueImageSize);
                     Bitmap cropped = new Bitmap(controlCrop.Width, controlCrop.Height, PixelFormat.Format32bppArgb);
 
                     using (Graphics g = Graphics.FromImage(cropped))
@@ -959,6 +959,23 @@ namespace MP3Images
                     grCropRect.Y = pt.Y;
                     grCropRect.Width = giOriginalRight - pt.X;
                     grCropRect.Height = giOriginalBottom - pt.Y;
+                    break;
+
+                case DragMode.TopRight:
+                    grCropRect.Y = pt.Y;
+                    grCropRect.Width = pt.X - grCropRect.X;
+                    grCropRect.Height = giOriginalBottom - pt.Y;
+                    break;
+
+                case DragMode.BottomLeft:
+                    grCropRect.X = pt.X;
+                    grCropRect.Width = giOriginalRight - pt.X;
+                    grCropRect.Height = pt.Y - grCropRect.Y;
+                    break;
+
+                case DragMode.BottomRight:
+                    grCropRect.Width = pt.X - grCropRect.X;
+                    grCropRect.Height = pt.Y - grCropRect.Y;
                     break;
 
                 case DragMode.Selecting:

@@ -82,6 +82,8 @@ namespace MP3Images.Tests
             typeof(Control).GetMethod("On" + mouseEvent, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Preview, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 
+        public Rectangle Selection => (Rectangle)typeof(FormMP3Images).GetField("grCropRect", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+
         public void Drag(int fromX, int fromY, int toX, int toY)
         {
             Mouse("MouseDown", fromX, fromY);
