@@ -18,6 +18,27 @@ namespace MP3Images.Tests
         }
 
         [Fact]
+        public void Selection_DragShowsSizeDrawsRedOutlineAndPressInsideMoves()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Drag(100, 80, 60, 50);
+                Assert.Equal("Selection: 40 × 30 px", ui.Get<Label>("LabelSelectionSize").Text);
+                Assert.Equal(new Rectangle(60, 50, 40, 30), ui.Selection);
+                using (var shown = new Bitmap(ui.Preview.Width, ui.Preview.Height))
+                {
+                    ui.Preview.DrawToBitmap(shown, new Rectangle(Point.Empty, shown.Size));
+                    Assert.Equal(Color.Red.ToArgb(), shown.GetPixel(80, 50).ToArgb());
+                    Assert.Equal(Color.Red.ToArgb(), shown.GetPixel(101, 81).ToArgb()); // bottom-right handle
+                    Assert.NotEqual(Color.Red.ToArgb(), shown.GetPixel(80, 65).ToArgb());
+                }
+
+                ui.Drag(80, 65, 90, 75);
+                Assert.Equal(new Rectangle(70, 60, 40, 30), ui.Selection);
+            }
+        }
+
+        [Fact]
         public void Selection_CornerHandlesResizeWithTheOppositeCornerFixed()
         {
             using (var ui = new Ui())
@@ -59,6 +80,117 @@ namespace MP3Images.Tests
                     Assert.Equal(Color.Red.ToArgb(), icon.GetPixel(opaque.First() + 2, 128).ToArgb());
                     Assert.Equal(Color.Orange.ToArgb(), icon.GetPixel(opaque.Last() - 2, 128).ToArgb());
                     Assert.All(opaque, x => Assert.True(icon.GetPixel(x, 128).B == 0 && icon.GetPixel(x, 128).G < 200)); // no yellow or later stripe
+                }
+            }
+        }
+
+        [Fact]
+        public void Create_WholeImage_WritesPaddedPngIconIntoTheFolder()
+        {
+            using (var ui = new Ui())
+            {
+                ui.OpenSource(ui.Image("wide.png", 400, 200, (x, y) => Color.Blue));
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = ui.Dir;
+
+                ui.Click("ButtonCreate", Ui.Press("OK"));
+
+                Assert.Equal(new[] { "Icon saved successfully as wide.ico" }, ui.Messages);
+                byte[] ico = File.ReadAllBytes(Path.Combine(ui.Dir, "wide.ico"));
+                Assert.Equal(new byte[] { 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 1, 0, 32, 0 }, ico.Take(14));
+                Assert.Equal(ico.Length - 22, BitConverter.ToInt32(ico, 14));
+                Assert.Equal(22, BitConverter.ToInt32(ico, 18));
+                using (Bitmap icon = IconImage(Path.Combine(ui.Dir, "wide.ico")))
+                {
+                    Assert.Equal(new Size(256, 256), icon.Size);
+                    // 64 padding rows above and below the 256×128 image; row 192 keeps a trace of the bicubic filter.
+                    Assert.All(Enumerable.Range(0, 64).Concat(Enumerable.Range(193, 63)), y => Assert.Equal(0, icon.GetPixel(128, y).A));
+                    Assert.All(Enumerable.Range(64, 128), y => Assert.True(icon.GetPixel(128, y).A > 200));
+                }
+            }
+        }
+
+        [Fact]
+        public void Create_CancelInTheConfirmDialogWritesNothing()
+        {
+            using (var ui = new Ui())
+            {
+                ui.OpenSource(ui.Image("wide.png", 400, 200, (x, y) => Color.Blue));
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = ui.Dir;
+
+                ui.Click("ButtonCreate", Ui.Press("Cancel"));
+
+                Assert.Empty(ui.Messages);
+                Assert.False(File.Exists(Path.Combine(ui.Dir, "wide.ico")));
+            }
+        }
+
+        [Fact]
+        public void Create_RefusesAnImageOrSelectionUnder32Pixels()
+        {
+            using (var ui = new Ui())
+            {
+                ui.OpenSource(ui.Image("small.png", 31, 100, (x, y) => Color.Blue));
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = ui.Dir;
+                ui.Click("ButtonCreate");
+
+                ui.OpenSource(ui.Image("wide.png", 400, 200, (x, y) => Color.Blue));
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = ui.Dir;
+                ui.Drag(60, 60, 70, 110);
+                ui.Click("ButtonCreate");
+
+                Assert.Equal(new[] { "Image area is too small to produce a meaningful icon.", "Cropped area is too small to produce a meaningful icon." }, ui.Messages);
+                Assert.Empty(Directory.GetFiles(ui.Dir, "*.ico"));
+            }
+        }
+
+        [Fact]
+        public void Create_ValidatesSourceDestinationFolderAndMp3()
+        {
+            using (var ui = new Ui())
+            {
+                var destination = ui.Get<TextBox>("TextBoxDestinationFolder");
+                ui.Click("ButtonCreate");
+
+                ui.OpenSource(ui.Image("wide.png", 400, 200, (x, y) => Color.Blue));
+                ui.Click("ButtonCreate");
+                destination.Text = Path.Combine(ui.Dir, "no", "such");
+                ui.Click("ButtonCreate");
+
+                ui.Click("ButtonEmbedArtwork");
+                ui.OpenSource(Path.Combine(ui.Dir, "wide.png"));
+                destination.Text = Path.Combine(ui.Dir, "missing.mp3");
+                ui.Click("ButtonCreate");
+
+                Assert.Equal(new[] { "Source image path is missing or invalid.", "Target icon path is missing.", "Target folder does not exist.", "Target MP3 path is missing or invalid." }, ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void Embed_WritesTheImageAsTheSingleFrontCover()
+        {
+            using (var ui = new Ui())
+            {
+                string mp3 = Path.Combine(ui.Dir, "song.mp3");
+                byte[] frame = new byte[417];
+                new byte[] { 0xFF, 0xFB, 0x90, 0x00 }.CopyTo(frame, 0); // MPEG-1 Layer III, 128 kbit/s, 44.1 kHz
+                File.WriteAllBytes(mp3, Enumerable.Repeat(frame, 20).SelectMany(f => f).ToArray());
+                using (var file = TagLib.File.Create(mp3))
+                {
+                    file.Tag.Pictures = new TagLib.IPicture[] { new TagLib.Picture(ui.Image("old.png", 8, 8, (x, y) => Color.Red)) { Type = TagLib.PictureType.BackCover } };
+                    file.Save();
+                }
+                string cover = ui.Image("cover.png", 40, 40, (x, y) => Color.Blue);
+
+                ui.Click("ButtonEmbedArtwork");
+                ui.OpenSource(cover);
+                ui.Click("ButtonSelectDestinationFolder", Ui.Choose(mp3));
+                ui.Click("ButtonCreate");
+
+                using (var file = TagLib.File.Create(mp3))
+                {
+                    var picture = Assert.Single(file.Tag.Pictures);
+                    Assert.Equal(TagLib.PictureType.FrontCover, picture.Type);
+                    Assert.Equal(File.ReadAllBytes(cover), picture.Data.Data);
                 }
             }
         }

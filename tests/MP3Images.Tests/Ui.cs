@@ -42,20 +42,26 @@ namespace MP3Images.Tests
         public void Click(string button, params Action<Form>[] answers) => Run(() => Get<Button>(button).PerformClick(), answers);
 
         public void Menu(string item, params Action<Form>[] answers) =>
-            Run(() => Form.MainMenuStrip.Items.Find(item, true).Single().PerformClick(), answers);
+            Run(() => ((ToolStripMenuItem)typeof(FormMP3Images).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).PerformClick(), answers);
 
         public void Run(Action action, params Action<Form>[] answers)
         {
             var queue = new Queue<Action<Form>>(answers);
+            Form answering = null; // an answer runs posted, so that the dialogs it opens are answered too
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f != answering).ToList())
                     {
                         var text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         if (text != null) { Messages.Add((string)text.GetValue(dialog)); dialog.Close(); }
-                        else if (queue.Count > 0) queue.Dequeue()(dialog);
+                        else if (queue.Count > 0)
+                        {
+                            var answer = queue.Dequeue();
+                            answering = dialog;
+                            dialog.BeginInvoke((MethodInvoker)(() => { try { answer(dialog); } finally { answering = null; } }));
+                        }
                         else dialog.Close();
                     }
                 };
@@ -69,11 +75,21 @@ namespace MP3Images.Tests
         public static Action<Form> Press(string button) =>
             dialog => dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
 
-        /// <summary>Types a path into the file dialog's file name box and presses Open.</summary>
+        /// <summary>In the file dialog, types the folder and presses Open to go there, then does the same with the file.</summary>
         public static Action<Form> Choose(string path) => dialog =>
         {
-            dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
-            Press("Open")(dialog);
+            foreach (string name in new[] { Path.GetDirectoryName(path), path })
+            {
+                dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = name;
+                Press("Open")(dialog);
+            }
+        };
+
+        /// <summary>Picks a colour in the colour dialog and presses OK.</summary>
+        public static Action<Form> PickColour(Color colour) => dialog =>
+        {
+            ((ColorDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Color = colour;
+            Press("OK")(dialog);
         };
 
         public void OpenSource(string path) => Click("ButtonOpenSourceImage", Choose(path));
