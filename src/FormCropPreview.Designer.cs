@@ -41,6 +41,7 @@ namespace MP3Images
             this.PictureBoxCropPreview.Location = new System.Drawing.Point(20, 20);
             this.PictureBoxCropPreview.Name = "PictureBoxCropPreview";
             this.PictureBoxCropPreview.Size = new System.Drawing.Size(258, 258);
+            this.PictureBoxCropPreview.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.PictureBoxCropPreview.TabIndex = 0;
             this.PictureBoxCropPreview.TabStop = false;
             // 
