@@ -19,9 +19,10 @@ namespace MP3Suite.Common.Logging
 
         public static void Log(string app, string message, LogSeverity severity = LogSeverity.Info)
         {
+            DateTime now = DateTime.Now;
             Directory.CreateDirectory(LogFolder);
-            string logPath = Path.Combine(LogFolder, $"{app}_Log_{DateTime.Now:yyyy-MM-dd}.txt");
-            File.AppendAllText(logPath, $"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [{severity}] {message}{Environment.NewLine}");
+            string logPath = Path.Combine(LogFolder, $"{app}_Log_{now:yyyy-MM-dd}.txt");
+            File.AppendAllText(logPath, $"{now:yyyy-MM-dd HH:mm:ss} [{severity}] {message}{Environment.NewLine}");
         }
     }
 }
