@@ -454,12 +454,13 @@ namespace MP3Images
             int clippedW = previewRect.Width;
             int clippedH = previewRect.Height;
 
-            // After clipping, X and Y lie within the drawn area. The width and height are then cut
-            // so the selection ends at its edge.
+            // After clipping, X and Y lie within the drawn area. The right and bottom edges are then
+            // cut at its edge too, so only the part of the selection over the image remains; a
+            // selection wholly outside it ends up empty.
             clippedX = Math.Max(0, Math.Min(clippedX, renderRect.Width));
             clippedY = Math.Max(0, Math.Min(clippedY, renderRect.Height));
-            clippedW = Math.Min(clippedW, renderRect.Width - clippedX);
-            clippedH = Math.Min(clippedH, renderRect.Height - clippedY);
+            clippedW = Math.Min(previewRect.Right - renderRect.X, renderRect.Width) - clippedX;
+            clippedH = Math.Min(previewRect.Bottom - renderRect.Y, renderRect.Height) - clippedY;
 
             // === Step 3: Scale to source image resolution === //
             float scaleX = (float)sourceSize.Width / renderRect.Width;
@@ -560,17 +561,18 @@ namespace MP3Images
             string srcPath = TextBoxSourceImage.Text;
             Bitmap original;
 
-            original = (Bitmap)gbTransparentBmp.Clone();
+            // A source typed into the box, without Open, has no bitmap yet and is loaded from its path.
+            original = (gbTransparentBmp != null) ? (Bitmap)gbTransparentBmp.Clone() : LoadImage(srcPath);
 
-            Bitmap img = LoadImage(srcPath);
+            if (original == null)
+                return;
+
+            gbOriginalBmp?.Dispose();
             gbOriginalBmp = (Bitmap)original.Clone();
 
             Size trueImageSize = (gbTransparentBmp != null) ? gbTransparentBmp.Size : gbOriginalBmp.Size;
 
-            Console.WriteLine($"gbTransparent: {gbTransparentBmp.Width}x{gbTransparentBmp.Height}");
-
-            if (original == null)
-                return;
+            Console.WriteLine($"gbTransparent: {gbTransparentBmp?.Width}x{gbTransparentBmp?.Height}");
 
             if (gbIsCreateIcon == true)
             {
@@ -578,6 +580,17 @@ namespace MP3Images
                 if (IsCropDefined(grCropRect))
                 {
                     Rectangle controlCrop = MapCropRectToSource(grCropRect, PictureBoxTransparencyPreview, trueImageSize);
+                    Rectangle safeRect = Rectangle.Intersect(controlCrop,
+                        new Rectangle(Point.Empty, original.Size));
+
+                    // Step 4: Validate that cropped area meets minimum size for icon creation
+                    if (!IsSizeValid(safeRect.Size))
+                    {
+                        ShowWarning("Cropped area is too small to produce a meaningful icon.");
+                        original.Dispose();
+                        return;
+                    }
+
                     Bitmap cropped = new Bitmap(controlCrop.Width, controlCrop.Height, PixelFormat.Format32bppArgb);
 
                     using (Graphics g = Graphics.FromImage(cropped))
@@ -589,18 +602,7 @@ namespace MP3Images
                             GraphicsUnit.Pixel);
                     }
 
-
-                    Rectangle safeRect = Rectangle.Intersect(controlCrop,
-                        new Rectangle(Point.Empty, original.Size));
-
-                    // Step 4: Validate that cropped area meets minimum size for icon creation
-                    if (!IsSizeValid(cropped.Size))
-                    {
-                        ShowWarning("Cropped area is too small to produce a meaningful icon.");
-                        original.Dispose();
-                        return;
-                    }
-
+                    cropped.Dispose();
                     cropped = original.Clone(safeRect, original.PixelFormat);
 
                     gbCroppedBmp = cropped;
@@ -610,7 +612,10 @@ namespace MP3Images
                     gbResizedBmp = resized;
                     // Step 6: Ask user to confirm or regenerate the crop selection
                     if (!ConfirmPreview(resized))
-                      return;
+                    {
+                        DisposeAll(original, cropped, resized);
+                        return;
+                    }
 
                     // Step 7: Save to active folder path
                     string baseName = Path.GetFileNameWithoutExtension(TextBoxSourceImage.Text);
@@ -635,7 +640,10 @@ namespace MP3Images
                     gbResizedBmp = resized;
                     // Step 6: Ask user to confirm or regenerate the crop selection
                     if (!ConfirmPreview(resized))
+                    {
+                        DisposeAll(original, resized);
                         return;
+                    }
 
                     // Step 7: Save to active folder path
                     string baseName = Path.GetFileNameWithoutExtension(TextBoxSourceImage.Text);

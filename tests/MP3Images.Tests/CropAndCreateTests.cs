@@ -110,6 +110,20 @@ namespace MP3Images.Tests
         }
 
         [Fact]
+        public void Create_SourceTypedIntoTheBoxIsLoadedFromItsPath()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Get<TextBox>("TextBoxSourceImage").Text = ui.Image("wide.png", 400, 200, (x, y) => Color.Blue);
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = ui.Dir;
+
+                ui.Click("ButtonCreate", Ui.Press("OK"));
+
+                Assert.Equal(new[] { "Icon saved successfully as wide.ico" }, ui.Messages);
+            }
+        }
+
+        [Fact]
         public void Create_CancelInTheConfirmDialogWritesNothing()
         {
             using (var ui = new Ui())
@@ -138,7 +152,15 @@ namespace MP3Images.Tests
                 ui.Drag(60, 60, 70, 110);
                 ui.Click("ButtonCreate");
 
-                Assert.Equal(new[] { "Image area is too small to produce a meaningful icon.", "Cropped area is too small to produce a meaningful icon." }, ui.Messages);
+                // Only the part over the image counts: 5 px of a selection in the band above it, then one wholly below it.
+                Size box = ui.Preview.ClientSize;
+                int height = (int)Math.Round(200 * Math.Min(box.Width / 400f, box.Height / 200f)), top = (box.Height - height) / 2;
+                ui.Drag(10, 1, 60, top + 5);
+                ui.Click("ButtonCreate");
+                ui.Drag(10, top + height + 5, 60, box.Height - 1);
+                ui.Click("ButtonCreate");
+
+                Assert.Equal(new[] { "Image area is too small to produce a meaningful icon." }.Concat(Enumerable.Repeat("Cropped area is too small to produce a meaningful icon.", 3)), ui.Messages);
                 Assert.Empty(Directory.GetFiles(ui.Dir, "*.ico"));
             }
         }
