@@ -700,9 +700,9 @@ namespace MP3Images
         }
 
         /// <summary>
-        /// The image is first shrunk to the preview box, so the per-pixel transparency loop works
-        /// on at most the box's pixel count rather than the full source. Nothing happens while the
-        /// checkbox is cleared or no image is given.
+        /// The transparency is applied to the full-size source, because Create reads
+        /// gbTransparentBmp; the preview box zooms it to fit. Nothing happens while the checkbox is
+        /// cleared or no image is given.
         /// </summary>
         private void UpdateTransparencyPreview(Bitmap image)
         {
@@ -714,11 +714,13 @@ namespace MP3Images
             Size newSize = GetScaledSize(gbCurrentBmp, boxSize);
 
             Bitmap resized = new Bitmap(gbCurrentBmp, newSize);
+            DisposeAll(gbTransparentBmp, gbPreviewBmp);
 
             if (CheckBoxTransparency.Checked)
             {
-                gbTransparentBmp = ApplyTransparency(resized, SelectedTransparencyColor, tolerance);
+                gbTransparentBmp = ApplyTransparency(gbCurrentBmp, SelectedTransparencyColor, tolerance);
                 gbPreviewBmp = (Bitmap)gbTransparentBmp.Clone();
+                resized.Dispose();
             }
             else
             {
@@ -726,7 +728,11 @@ namespace MP3Images
                 gbPreviewBmp = resized;
             }
 
+            // The shown bitmap is released once replaced, unless it is the source itself, as after Open.
+            Image shown = PictureBoxTransparencyPreview.Image;
             PictureBoxTransparencyPreview.Image = (Bitmap)gbTransparentBmp.Clone();
+            if (shown != gbCurrentBmp)
+                shown?.Dispose();
         }
 
         private bool IsNear(Point a, Point b, int threshold)
@@ -897,6 +903,16 @@ namespace MP3Images
                 {
                     UpdateTransparencyPreview(gbCurrentBmp);
                 }));
+            }
+            else
+            {
+                // Cleared again: the preview and Create go back to the untouched source, as after Open.
+                Image shown = PictureBoxTransparencyPreview.Image;
+                DisposeAll(gbTransparentBmp, gbPreviewBmp);
+                gbTransparentBmp = (Bitmap)gbCurrentBmp.Clone();
+                PictureBoxTransparencyPreview.Image = gbCurrentBmp;
+                if (shown != gbCurrentBmp)
+                    shown?.Dispose();
             }
         }
 

@@ -124,6 +124,33 @@ namespace MP3Images.Tests
         }
 
         [Fact]
+        public void Create_TransparencyIsAppliedAtFullSizeAndOnlyWhileTurnedOn()
+        {
+            using (var ui = new Ui())
+            {
+                // A white quarter on the left, then 4-px red and blue stripes: 2 px each in the icon.
+                ui.OpenSource(ui.Image("fine.png", 512, 512, (x, y) => x < 128 ? Color.White : (x / 4) % 2 == 0 ? Color.Red : Color.Blue));
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = ui.Dir;
+                ui.Get<NumericUpDown>("NumericUpDownFuzziness").Value = 10;
+                var transparency = ui.Get<CheckBox>("CheckBoxTransparency");
+                string ico = Path.Combine(ui.Dir, "fine.ico");
+
+                ui.Run(() => transparency.Checked = true);
+                ui.Click("ButtonCreate", Ui.Press("OK"));
+                using (Bitmap icon = IconImage(ico))
+                {
+                    Assert.All(Enumerable.Range(0, 62), x => Assert.Equal(0, icon.GetPixel(x, 128).A));
+                    Assert.All(Enumerable.Range(66, 188), x => Assert.Equal((x / 2) % 2 == 0 ? 255 : 0, icon.GetPixel(x, 128).R, 50.0));
+                }
+
+                ui.Run(() => transparency.Checked = false);
+                ui.Click("ButtonCreate", Ui.Press("OK"));
+                using (Bitmap icon = IconImage(ico))
+                    Assert.All(Enumerable.Range(2, 60), x => Assert.Equal(Color.White.ToArgb(), icon.GetPixel(x, 128).ToArgb()));
+            }
+        }
+
+        [Fact]
         public void Create_CancelInTheConfirmDialogWritesNothing()
         {
             using (var ui = new Ui())
