@@ -230,7 +230,7 @@ namespace MP3Images
 
             catch (Exception ex)
             {
-                Console.WriteLine("Error embedding album art: " + ex.Message);
+                MessageBox.Show("Error embedding album art: " + ex.Message, "Embed Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -656,8 +656,9 @@ namespace MP3Images
             }
             else if (gbIsMP3Image == true)
             {
-                // Embedding writes the source file's bytes unchanged and labels them as JPEG.
-                EmbedAlbumArt(TextBoxDestinationFolder.Text, TextBoxSourceImage.Text, "image/jpeg");
+                // Embedding writes the source file's bytes unchanged, labelled by their file extension.
+                EmbedAlbumArt(TextBoxDestinationFolder.Text, TextBoxSourceImage.Text, TagLib.Picture.GetMimeFromExtension(TextBoxSourceImage.Text));
+                original.Dispose();
             }
             else
             {

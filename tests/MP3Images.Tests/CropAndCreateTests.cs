@@ -241,6 +241,13 @@ namespace MP3Images.Tests
                     Assert.Equal(TagLib.PictureType.FrontCover, picture.Type);
                     Assert.Equal(File.ReadAllBytes(cover), picture.Data.Data);
                 }
+                Assert.Empty(ui.Messages);
+
+                string notMp3 = Path.Combine(ui.Dir, "empty.mp3");
+                File.WriteAllBytes(notMp3, new byte[0]);
+                ui.Get<TextBox>("TextBoxDestinationFolder").Text = notMp3;
+                ui.Click("ButtonCreate");
+                Assert.StartsWith("Error embedding album art: ", Assert.Single(ui.Messages));
             }
         }
     }
