@@ -317,14 +317,15 @@ namespace MP3Images
             }
 
             // In icon mode the destination is a folder. GetDirectoryName then yields its parent,
-            // so it is the parent's existence that is checked here.
+            // so it is the parent's existence that is checked here; a drive root has no parent and
+            // is checked itself.
             if (string.IsNullOrWhiteSpace(dst))
             {
                 MessageBox.Show("Target icon path is missing.", "Validation", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
-            var folder = Path.GetDirectoryName(dst);
+            var folder = Path.GetDirectoryName(dst) ?? dst;
             if (string.IsNullOrWhiteSpace(folder) || !Directory.Exists(folder))
             {
                 MessageBox.Show("Target folder does not exist.", "Validation", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -782,6 +783,10 @@ namespace MP3Images
             if (OpenFileDialogSourceImage.ShowDialog() == DialogResult.OK)
             {
                 TextBoxSourceImage.Text = OpenFileDialogSourceImage.FileName;
+            }
+            else
+            {
+                return;
             }
 
             gbCurrentBmp?.Dispose();
