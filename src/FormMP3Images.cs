@@ -525,8 +525,8 @@ namespace MP3Images
         }
 
         /// <summary>
-        /// The scale here is taken from the heights alone. The returned rectangle uses the mapped
-        /// width for both of its sides.
+        /// The scale here is Zoom's: the smaller of the width and height ratios, so the image fits
+        /// the control. The returned rectangle keeps the selection's own width and height.
         /// </summary>
         private Rectangle GetMappedRectangle(Rectangle controlRect, Size controlSize, Size imageSize)
         {
@@ -535,7 +535,7 @@ namespace MP3Images
             int controlWidth = controlSize.Width;
             int controlHeight = controlSize.Height;
 
-            float scale = (float)controlHeight / imageHeight;
+            float scale = Math.Min((float)controlWidth / imageWidth, (float)controlHeight / imageHeight);
             int scaledWidth = (int)Math.Round(imageWidth * scale);
             int scaledHeight = (int)Math.Round(imageHeight * scale);
 
@@ -549,8 +549,9 @@ namespace MP3Images
             int mappedX = (int)Math.Round(localX * inverseScale);
             int mappedY = (int)Math.Round(localY * inverseScale);
             int mappedWidth = (int)Math.Round(controlRect.Width * inverseScale);
+            int mappedHeight = (int)Math.Round(controlRect.Height * inverseScale);
 
-            return new Rectangle(mappedX, mappedY, mappedWidth, mappedWidth); // still square
+            return new Rectangle(mappedX, mappedY, mappedWidth, mappedHeight);
         }
 
         private void Create()
