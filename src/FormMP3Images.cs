@@ -361,9 +361,9 @@ namespace MP3Images
         {
             // The preview form is disposed when the dialog closes. Only an OK result counts as
             // confirmation.
-            using (FormCropPreview preview2 = new FormCropPreview(preview))
+            using (FormCropPreview previewForm = new FormCropPreview(preview))
             {
-                return preview2.ShowDialog() == DialogResult.OK;
+                return previewForm.ShowDialog() == DialogResult.OK;
             }
         }
         /// <summary>
@@ -581,8 +581,8 @@ namespace MP3Images
                 // Step 3: If crop area is defined, crop the image accordingly
                 if (IsCropDefined(grCropRect))
                 {
-                    Rectangle controlCrop = MapCropRectToSource(grCropRect, PictureBoxTransparencyPreview, trueImageSize);
-                    Rectangle safeRect = Rectangle.Intersect(controlCrop,
+                    Rectangle sourceCrop = MapCropRectToSource(grCropRect, PictureBoxTransparencyPreview, trueImageSize);
+                    Rectangle safeRect = Rectangle.Intersect(sourceCrop,
                         new Rectangle(Point.Empty, original.Size));
 
                     // Step 4: Validate that cropped area meets minimum size for icon creation
@@ -593,13 +593,13 @@ namespace MP3Images
                         return;
                     }
 
-                    Bitmap cropped = new Bitmap(controlCrop.Width, controlCrop.Height, PixelFormat.Format32bppArgb);
+                    Bitmap cropped = new Bitmap(sourceCrop.Width, sourceCrop.Height, PixelFormat.Format32bppArgb);
 
                     using (Graphics g = Graphics.FromImage(cropped))
                     {
                         g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceCopy;
                         g.DrawImage(original,
-                            new Rectangle(0, 0, controlCrop.Width, controlCrop.Height),
+                            new Rectangle(0, 0, sourceCrop.Width, sourceCrop.Height),
                             grCropRect,
                             GraphicsUnit.Pixel);
                     }
