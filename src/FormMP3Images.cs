@@ -335,8 +335,7 @@ namespace MP3Images
             // Embedding also requires the destination text to name an existing MP3 file.
             if (gbIsMP3Image)
             {
-                string mp3File = TextBoxDestinationFolder.Text;
-                if (string.IsNullOrWhiteSpace(mp3File) || !System.IO.File.Exists(mp3File))
+                if (string.IsNullOrWhiteSpace(dst) || !System.IO.File.Exists(dst))
                 {
                     MessageBox.Show("Target MP3 path is missing or invalid.", "Validation", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -561,10 +560,9 @@ namespace MP3Images
                 return;
 
             string srcPath = TextBoxSourceImage.Text;
-            Bitmap original;
 
             // A source typed into the box, without Open, has no bitmap yet and is loaded from its path.
-            original = (gbTransparentBmp != null) ? (Bitmap)gbTransparentBmp.Clone() : LoadImage(srcPath);
+            Bitmap original = (gbTransparentBmp != null) ? (Bitmap)gbTransparentBmp.Clone() : LoadImage(srcPath);
 
             if (original == null)
                 return;
