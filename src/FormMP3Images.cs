@@ -53,7 +53,7 @@ namespace MP3Images
 
         #region Fields
 
-        private static string giImageDestinationFolder = string.Empty;
+        private static string gsImageDestinationFolder = string.Empty;
         private static Color SelectedTransparencyColor = Color.White;
         private Rectangle grCropRect = Rectangle.Empty;
         /// <summary>
@@ -827,7 +827,7 @@ namespace MP3Images
                         {
                             string selectedFolder = Path.GetDirectoryName(fileDialog.FileName);
                             TextBoxDestinationFolder.Text = selectedFolder;
-                            giImageDestinationFolder = selectedFolder;
+                            gsImageDestinationFolder = selectedFolder;
                         }
                     }
                     break;
