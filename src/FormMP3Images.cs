@@ -306,7 +306,7 @@ namespace MP3Images
         /// </summary>
         private bool ValidatePaths()
         {
-            // ✅ Combine both checks: emptiness and existence
+            // Combine both checks: emptiness and existence
             string src = TextBoxSourceImage.Text;
             string dst = TextBoxDestinationFolder.Text;
 
@@ -394,7 +394,7 @@ namespace MP3Images
 
                     using (BinaryWriter writer = new BinaryWriter(File.Create(outputPath)))
                     {
-                        // ✅ Write ICO Header (standard icon format)
+                        // Write ICO Header (standard icon format)
                         writer.Write((short)0);      // Reserved (must be 0)
                         writer.Write((short)1);      // Type (1 = Icon)
                         writer.Write((short)1);      // Image count (1 icon)
