@@ -591,19 +591,7 @@ namespace MP3Images
                         return;
                     }
 
-                    Bitmap cropped = new Bitmap(sourceCrop.Width, sourceCrop.Height, PixelFormat.Format32bppArgb);
-
-                    using (Graphics g = Graphics.FromImage(cropped))
-                    {
-                        g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceCopy;
-                        g.DrawImage(original,
-                            new Rectangle(0, 0, sourceCrop.Width, sourceCrop.Height),
-                            grCropRect,
-                            GraphicsUnit.Pixel);
-                    }
-
-                    cropped.Dispose();
-                    cropped = original.Clone(safeRect, original.PixelFormat);
+                    Bitmap cropped = original.Clone(safeRect, original.PixelFormat);
 
                     gbCroppedBmp = cropped;
                     //Step 5: Resize cropped image to 256x256 with symmetric padding
