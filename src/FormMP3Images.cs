@@ -699,20 +699,19 @@ namespace MP3Images
 
             int tolerance = giTransparencyFuzziness;
 
-            Size boxSize = PictureBoxTransparencyPreview.ClientSize;
-            Size newSize = GetScaledSize(gbCurrentBmp, boxSize);
-
-            Bitmap resized = new Bitmap(gbCurrentBmp, newSize);
             DisposeAll(gbTransparentBmp, gbPreviewBmp);
 
             if (CheckBoxTransparency.Checked)
             {
                 gbTransparentBmp = ApplyTransparency(gbCurrentBmp, SelectedTransparencyColor, tolerance);
                 gbPreviewBmp = (Bitmap)gbTransparentBmp.Clone();
-                resized.Dispose();
             }
             else
             {
+                Size boxSize = PictureBoxTransparencyPreview.ClientSize;
+                Size newSize = GetScaledSize(gbCurrentBmp, boxSize);
+
+                Bitmap resized = new Bitmap(gbCurrentBmp, newSize);
                 resized = new Bitmap(resized);
                 gbPreviewBmp = resized;
             }
