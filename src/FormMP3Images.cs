@@ -716,9 +716,16 @@ namespace MP3Images
                 gbPreviewBmp = resized;
             }
 
-            // The shown bitmap is released once replaced, unless it is the source itself, as after Open.
+            ShowInPreview((Bitmap)gbTransparentBmp.Clone());
+        }
+
+        /// <summary>
+        /// The shown bitmap is released once replaced, unless it is the source itself, as after Open.
+        /// </summary>
+        private void ShowInPreview(Image image)
+        {
             Image shown = PictureBoxTransparencyPreview.Image;
-            PictureBoxTransparencyPreview.Image = (Bitmap)gbTransparentBmp.Clone();
+            PictureBoxTransparencyPreview.Image = image;
             if (shown != gbCurrentBmp)
                 shown?.Dispose();
         }
@@ -899,12 +906,9 @@ namespace MP3Images
             else
             {
                 // Cleared again: the preview and Create go back to the untouched source, as after Open.
-                Image shown = PictureBoxTransparencyPreview.Image;
                 DisposeAll(gbTransparentBmp, gbPreviewBmp);
                 gbTransparentBmp = (Bitmap)gbCurrentBmp.Clone();
-                PictureBoxTransparencyPreview.Image = gbCurrentBmp;
-                if (shown != gbCurrentBmp)
-                    shown?.Dispose();
+                ShowInPreview(gbCurrentBmp);
             }
         }
 
